@@ -11,10 +11,10 @@ namespace Ch12_CreateAComponent
 		/// <summary>
 		/// Runs the parameterless constructor first, then registers with the host container.
 		/// </summary>
-		public MyComponent(System.ComponentModel.IContainer Container)
+		public MyComponent(System.ComponentModel.IContainer container)
 			: this()
 		{
-			Container.Add(this);
+			container.Add(this);
 		}
 
 		public MyComponent()
